@@ -1,0 +1,5 @@
+public class Level_System {
+
+	public static int current_stars;
+	public static int current_gems;
+}

@@ -17,7 +17,7 @@ public class GemSystem : MonoBehaviour {
 				// where the pickup sat.
 				starEff.transform.SetParent (this.gameObject.transform.parent);
 				starEff.transform.localPosition = gameObject.transform.localPosition;
-				Level_System.current_stars++;
+				Level_System.current_stars += value;
 			}
 
 			if(gameObject.tag == "Crystal") {
@@ -25,7 +25,7 @@ public class GemSystem : MonoBehaviour {
 				GameObject gemEff = Instantiate(gemEffect) as GameObject;
 				gemEff.transform.SetParent (this.gameObject.transform.parent);
 				gemEff.transform.localPosition = gameObject.transform.localPosition;
-				Level_System.current_gems++;
+				Level_System.current_gems += value;
 			}
 
 			// Removes any player-touched object, tagged Star, Crystal or neither.
